@@ -6,6 +6,26 @@ namespace WindowsFormsApplication1
 {
     public partial class Form1 : Form
     {
+        private delegate void dataRecived(string s);
+
+        private int PartCnt;
+        private int firmwareRevision;
+        private bool DoNotUpdate;
+        private string strfilename;
+
+        public Form1()
+        {
+            this.InitializeComponent();
+        }
+
+        private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
+        {
+            while (this.serialPort1.IsOpen && (this.serialPort1.BytesToRead > 0))
+            {
+                this.RecievedData(this.serialPort1.ReadLine());
+            }
+        }
+
         /// <summary>
         /// Parses one line from the controller and updates the form. Fields are split on '.', so
         /// every value arrives as a whole number and scaled values are divided here: currents by
