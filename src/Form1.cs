@@ -16,13 +16,24 @@ namespace WindowsFormsApplication1
         public Form1()
         {
             this.InitializeComponent();
+            this.toolStripComboBox1.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
+            // Mono never raises DataReceived, so there a timer reads the port itself. Nor does it
+            // raise the port list's Click, so there opening the list stands for it.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                this.toolStripComboBox1.DropDown += new EventHandler(this.comboBox1_SelectedIndexChanged);
+                Timer readTimer = new Timer(this.components);
+                readTimer.Interval = 20;
+                readTimer.Tick += new EventHandler((sender, e) => this.serialPort1_DataReceived(sender, null));
+                readTimer.Enabled = true;
+            }
         }
 
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             while (this.serialPort1.IsOpen && (this.serialPort1.BytesToRead > 0))
             {
-                this.RecievedData(this.serialPort1.ReadLine());
+                this.RecievedData(this.serialPort1.ReadLine().TrimEnd('\r'));
             }
         }
 
@@ -50,7 +61,7 @@ namespace WindowsFormsApplication1
             {
                 // The raw line is echoed before any parsing, so a line that later throws in a
                 // Parse or Substring call still shows in the log.
-                this.textBox1.AppendText(s);
+                this.textBox1.AppendText(s + "\r\n");
             }
             if (parts.Length != 0)
             {
@@ -797,11 +808,11 @@ namespace WindowsFormsApplication1
                 {
                     if (int.TryParse(parts[1], out int value))
                     {
-                        this.ButtonOut1_.Value = value;
+                        this.ButtonOut2_.Value = value;
                     }
                     if (int.TryParse(parts[2], out value))
                     {
-                        this.ButtonIn1_.Value = value;
+                        this.ButtonIn2_.Value = value;
                     }
                 }
                 if (s.Contains(">M03S") && (this.PartCnt == 7))

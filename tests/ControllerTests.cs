@@ -1,0 +1,184 @@
+using System.Drawing;
+using System.IO.Ports;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    /// <summary>Jobs 2-8 against the controller stand-in, through the form's own menu items.</summary>
+    [Collection("controller")]
+    public class ControllerTests
+    {
+        readonly StandIn controller;
+
+        public ControllerTests(StandIn controller)
+        {
+            this.controller = controller;
+        }
+
+        static Form1 Connected()
+        {
+            var form = new Form1();
+            form.Get<ToolStripComboBox>("toolStripComboBox1").SelectedItem = StandIn.Port;
+            form.ClickOn("connectToolStripMenuItem");
+            Assert.True(form.Get<SerialPort>("serialPort1").IsOpen);
+            return form;
+        }
+
+        static void ReadAndWait(Form1 form)
+        {
+            form.ClickOn("readDataToolStripMenuItem");
+            Assert.True(form.Flag("DoNotUpdate"));
+            Assert.True(FormAccess.Until(() => !form.Flag("DoNotUpdate")));
+        }
+
+        [Fact]
+        public void PickingThePortThenConnectAndDisconnectOpenAndCloseIt()
+        {
+            using (var form = new Form1())
+            {
+                var ports = form.Get<ToolStripComboBox>("toolStripComboBox1");
+                Assert.Contains(StandIn.Port, ports.Items.Cast<string>());
+                ports.SelectedItem = StandIn.Port;
+                var port = form.Get<SerialPort>("serialPort1");
+                Assert.Equal(StandIn.Port, port.PortName);
+                var commands = new[] { "programToolStripMenuItem", "readDataToolStripMenuItem", "liveDataToolStripMenuItem", "resetC4ToolStripMenuItem", "monitorToolStripMenuItem" };
+
+                form.ClickOn("connectToolStripMenuItem");
+                Assert.True(port.IsOpen);
+                Assert.Equal("Disconnect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+                Assert.All(commands, item => Assert.True(form.Get<ToolStripMenuItem>(item).Enabled));
+
+                form.ClickOn("connectToolStripMenuItem");
+                Assert.False(port.IsOpen);
+                Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+                Assert.All(commands, item => Assert.False(form.Get<ToolStripMenuItem>(item).Enabled));
+            }
+        }
+
+        [Fact]
+        public void ConnectSaysWhenNoPortIsChosenOrItCannotOpen()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Equal("Please select a port", FormAccess.MessageFrom(() => form.ClickOn("connectToolStripMenuItem")));
+                var ports = form.Get<ToolStripComboBox>("toolStripComboBox1");
+                ports.Items.Add("/dev/ttyUSB49");
+                ports.SelectedItem = "/dev/ttyUSB49";
+                Assert.Equal("Another program is using the selected port", FormAccess.MessageFrom(() => form.ClickOn("connectToolStripMenuItem")));
+                Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+            }
+        }
+
+        [Fact]
+        public void ReadDataFillsThePanelsAndEchoesEachLineInTheLog()
+        {
+            using (var form = Connected())
+            {
+                form.Get<CheckBox>("checkBox1").Checked = true;
+                form.Get<Label>("error2").Text = "Error : Encoder";
+                ReadAndWait(form);
+                Assert.Equal("Error : ", form.Get<Label>("error2").Text);
+                Assert.Equal("C4 FW Rev : 672", form.Get<Label>("firmware").Text);
+                Assert.Equal("Voltage : 23.99 V", form.Get<Label>("Voltage").Text);
+                Assert.StartsWith("Position: 3", form.Get<Label>("Position3").Text);
+                Assert.False(form.Get<NumericUpDown>("SyncGroup3").Enabled);
+                Assert.True(form.Get<ToolStripMenuItem>("liveDataToolStripMenuItem").Enabled);
+                string[] log = form.Get<TextBox>("textBox1").Lines;
+                Assert.Equal(1, log.Count(line => line.StartsWith(">S.6720.")));
+                Assert.Contains(">Mfr.3", log);
+            }
+        }
+
+        [Fact]
+        public void AStatusLineFromOldFirmwareDisablesTheNewerFeatures()
+        {
+            using (var form = Connected())
+            {
+                controller.Type(">S.6500.1.715.0.8.x200.x200");
+                Assert.True(FormAccess.Until(() => !form.Get<ComboBox>("pwm_frequency").Enabled));
+                Assert.False(form.Get<ToolStripMenuItem>("liveDataToolStripMenuItem").Enabled);
+                Assert.False(form.Get<CheckBox>("a_m2_current_limit").Enabled);
+            }
+        }
+
+        [Fact]
+        public void LiveDataMovesTheCurrentsBarsAndPositions()
+        {
+            using (var form = Connected())
+            {
+                form.ClickOn("liveDataToolStripMenuItem");
+                Assert.True(FormAccess.Until(() => form.Get<Label>("total").Text != "Current 0.00 A"));
+                Assert.NotEqual("Current 0 A", form.Get<Label>("Current1").Text);
+                Assert.True(form.Get<ProgressBar>("Current2Bar").Value > 0);
+                Assert.True(form.Get<ProgressBar>("TotalCurrentBar").Value > 0);
+                Assert.NotEqual("Speed: 0", form.Get<Label>("Speed3").Text);
+                Assert.Equal("Current 0 A", form.Get<Label>("Current4").Text);
+            }
+        }
+
+        [Fact]
+        public void ProgramSendsEverySettingSoTheNextReadShowsThemBack()
+        {
+            using (var form = Connected())
+            {
+                form.Get<NumericUpDown>("SpeedIn2").Value = 77;
+                form.Get<NumericUpDown>("ButtonOut2_").Value = 7;
+                form.ClickOn("programToolStripMenuItem");
+                var timer = form.Get<Timer>("timer1");
+                Assert.True(FormAccess.Until(() => !timer.Enabled, 20000));
+                Assert.Equal(0, form.Get<ToolStripProgressBar>("toolStripProgressBar1").Value);
+                string[] log = form.Get<TextBox>("textBox1").Lines;
+                Assert.Equal("01 0024", log[0]);
+                Assert.Contains("52 0077", log);
+                Assert.Equal("99 0000", log.Last());
+
+                form.Get<NumericUpDown>("SpeedIn2").Value = 50;
+                form.Get<NumericUpDown>("ButtonOut2_").Value = 0;
+                ReadAndWait(form);
+                Assert.Equal(77, form.Get<NumericUpDown>("SpeedIn2").Value);
+                Assert.Equal(7, form.Get<NumericUpDown>("ButtonOut2_").Value);
+                Assert.Equal(0, form.Get<NumericUpDown>("ButtonOut1_").Value);
+            }
+        }
+
+        [Fact]
+        public void ResetIsSentShownAndCountsABoot()
+        {
+            using (var form = Connected())
+            {
+                ReadAndWait(form);
+                int boots = int.Parse(form.Get<Label>("bootcnt").Text.Split(':')[1]);
+                form.ClickOn("resetC4ToolStripMenuItem");
+                Assert.Equal(">****0r", form.Get<ToolStripStatusLabel>("toolStripStatusLabel2").Text);
+                ReadAndWait(form);
+                Assert.Equal(boots + 1, int.Parse(form.Get<Label>("bootcnt").Text.Split(':')[1]));
+            }
+        }
+
+        [Fact]
+        public void ControllerErrorsTurnTheirLabelsRedUntilClicked()
+        {
+            using (var form = Connected())
+            {
+                var error3 = form.Get<Label>("error3");
+                controller.Type(">M3CTE");
+                Assert.True(FormAccess.Until(() => error3.ForeColor == Color.Red));
+                Assert.Equal("Error: Command timeout", error3.Text);
+                form.ClickOn("error3");
+                Assert.Equal(Color.Black, error3.ForeColor);
+                Assert.Equal("Error : ", error3.Text);
+
+                controller.Type(">ERR.1.5.0.0.0");
+                controller.Type(">9999064");
+                Assert.True(FormAccess.Until(() => form.Get<Label>("error4").ForeColor == Color.Red));
+                Assert.Equal("Error : Low Bat SD", form.Get<Label>("errorCommon").Text);
+                Assert.Equal("Error : Current Limit", form.Get<Label>("error1").Text);
+                Assert.Equal("Error: Encoder", form.Get<Label>("error4").Text);
+                form.ClickOn("errorCommon");
+                Assert.Equal("Error : ", form.Get<Label>("errorCommon").Text);
+            }
+        }
+    }
+}
