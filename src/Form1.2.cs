@@ -694,16 +694,15 @@ namespace WindowsFormsApplication1
         {
             // The form toggles only between the two fixed widths to show or hide the monitor area.
             // At any other width, such as after a manual resize, the click does nothing.
-            // Form.ActiveForm is whichever form has focus at that moment.
-            if (Form.ActiveForm.Width == 1150)
+            if (this.Width == 1150)
             {
-                Form.ActiveForm.Width = 1488;
+                this.Width = 1488;
                 // checkBox1 follows the widened state, ticked while the monitor area is shown.
                 checkBox1.Checked = true;
             }
-            else if (Form.ActiveForm.Width == 1488)
+            else if (this.Width == 1488)
             {
-                Form.ActiveForm.Width = 1150;
+                this.Width = 1150;
                 checkBox1.Checked = false;
             }
         }

@@ -14,6 +14,7 @@ namespace WindowsFormsApplication1 {
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.alarmsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clearAlarmsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectAlarmsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.defaultSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.communicationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.connectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -359,6 +360,7 @@ namespace WindowsFormsApplication1 {
             // 
             this.alarmsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.clearAlarmsToolStripMenuItem,
+            this.selectAlarmsToolStripMenuItem,
             this.defaultSettingsToolStripMenuItem});
             this.alarmsToolStripMenuItem.Name = "alarmsToolStripMenuItem";
             resources.ApplyResources(this.alarmsToolStripMenuItem, "alarmsToolStripMenuItem");
@@ -368,6 +370,12 @@ namespace WindowsFormsApplication1 {
             this.clearAlarmsToolStripMenuItem.Name = "clearAlarmsToolStripMenuItem";
             resources.ApplyResources(this.clearAlarmsToolStripMenuItem, "clearAlarmsToolStripMenuItem");
             this.clearAlarmsToolStripMenuItem.Click += new System.EventHandler(this.clearAlarmsToolStripMenuItem_Click);
+            // 
+            // selectAlarmsToolStripMenuItem
+            // 
+            this.selectAlarmsToolStripMenuItem.Name = "selectAlarmsToolStripMenuItem";
+            resources.ApplyResources(this.selectAlarmsToolStripMenuItem, "selectAlarmsToolStripMenuItem");
+            this.selectAlarmsToolStripMenuItem.Click += new System.EventHandler(this.selectAlarmsToolStripMenuItem_Click);
             // 
             // defaultSettingsToolStripMenuItem
             // 
@@ -2574,6 +2582,7 @@ namespace WindowsFormsApplication1 {
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_Close);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
@@ -2664,6 +2673,7 @@ namespace WindowsFormsApplication1 {
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem alarmsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearAlarmsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectAlarmsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem defaultSettingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem communicationToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem connectToolStripMenuItem;

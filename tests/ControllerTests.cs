@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Reflection;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,7 +8,7 @@ using Xunit;
 
 namespace WindowsFormsApplication1.Tests
 {
-    /// <summary>Jobs 2-8 against the controller stand-in, through the form's own menu items.</summary>
+    /// <summary>Jobs 2-9, 12 and 18, which need an open port, against the controller stand-in.</summary>
     [Collection("controller")]
     public class ControllerTests
     {
@@ -62,11 +64,11 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var form = new Form1())
             {
-                Assert.Equal("Please select a port", FormAccess.MessageFrom(() => form.ClickOn("connectToolStripMenuItem")));
+                Assert.Equal(new[] { "Please select a port" }, FormAccess.MessagesFrom(() => form.ClickOn("connectToolStripMenuItem")));
                 var ports = form.Get<ToolStripComboBox>("toolStripComboBox1");
                 ports.Items.Add("/dev/ttyUSB49");
                 ports.SelectedItem = "/dev/ttyUSB49";
-                Assert.Equal("Another program is using the selected port", FormAccess.MessageFrom(() => form.ClickOn("connectToolStripMenuItem")));
+                Assert.Equal(new[] { "Another program is using the selected port" }, FormAccess.MessagesFrom(() => form.ClickOn("connectToolStripMenuItem")));
                 Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
             }
         }
@@ -178,6 +180,60 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal("Error: Encoder", form.Get<Label>("error4").Text);
                 form.ClickOn("errorCommon");
                 Assert.Equal("Error : ", form.Get<Label>("errorCommon").Text);
+            }
+        }
+
+        [Fact]
+        public void ExitAndClosingTheWindowCloseThePort()
+        {
+            using (var form = Connected())
+            {
+                var port = form.Get<SerialPort>("serialPort1");
+                bool openWhenClosed = true;
+                form.FormClosed += (sender, e) => openWhenClosed = port.IsOpen;
+                form.Show();
+                form.Close();
+                Assert.False(openWhenClosed);
+            }
+            using (var form = Connected())
+            {
+                form.Show();
+                form.ClickOn("exitToolStripMenuItem");
+                Assert.False(form.Get<SerialPort>("serialPort1").IsOpen);
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void OpenBootloaderClosesThePortAndSaysWhenTheLoaderIsMissing()
+        {
+            using (var form = Connected())
+            {
+                Assert.Equal(new[] { "Bootloader not found" }, FormAccess.MessagesFrom(() => form.ClickOn("OpenBootloaderToolStripMenuItem")));
+                Assert.False(form.Get<SerialPort>("serialPort1").IsOpen);
+                Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+            }
+        }
+
+        [Fact]
+        public void MonitorWidensTheWindowToShowTheLogAndBackAndADoubleClickClearsIt()
+        {
+            using (var form = Connected())
+            {
+                form.Show();
+                form.ClickOn("monitorToolStripMenuItem");
+                Assert.True(FormAccess.Until(() => form.Width == 1488));
+                Assert.True(form.Get<CheckBox>("checkBox1").Checked);
+                var log = form.Get<TextBox>("textBox1");
+                Assert.True(log.Right <= form.ClientSize.Width);
+                form.ClickOn("monitorToolStripMenuItem");
+                Assert.True(FormAccess.Until(() => form.Width == 1150));
+                Assert.False(form.Get<CheckBox>("checkBox1").Checked);
+                Assert.True(log.Left >= form.ClientSize.Width);
+
+                log.AppendText(">Mfr.3\r\n");
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(log, new object[] { EventArgs.Empty });
+                Assert.Equal("", log.Text);
             }
         }
     }

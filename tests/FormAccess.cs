@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
@@ -44,29 +46,46 @@ namespace WindowsFormsApplication1.Tests
             return true;
         }
 
-        /// <summary>Runs the action and returns the text of the message box it shows, closing it; null if none.</summary>
-        public static string MessageFrom(Action action)
+        /// <summary>Runs the action and returns the texts of the message boxes it shows, closing each.</summary>
+        public static List<string> MessagesFrom(Action action)
         {
-            string message = null;
-            var closer = new System.Windows.Forms.Timer { Interval = 50 };
-            closer.Tick += (sender, e) =>
+            var messages = new List<string>();
+            Answer(action, box =>
             {
-                foreach (Form open in Application.OpenForms)
+                messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                box.Close();
+            });
+            return messages;
+        }
+
+        /// <summary>Runs the action, typing the path into the file dialog it shows and pressing Open or Save.</summary>
+        public static void ChooseFile(string path, Action action)
+        {
+            Answer(action, dialog =>
+            {
+                object owner = typeof(CommonDialog).GetNestedType("DialogForm", Private).GetField("owner", Private).GetValue(dialog);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(owner)).PerformClick();
+            });
+        }
+
+        /// <summary>Mono's modal dialogs are forms whose loop runs this timer, which answers each once.</summary>
+        static void Answer(Action action, Action<Form> answer)
+        {
+            var answered = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(open => !(open is Form1) && !answered.Contains(open));
+                if (dialog != null)
                 {
-                    FieldInfo text = open.GetType().GetField("msgbox_text", Private);
-                    if (text != null)
-                    {
-                        message = (string)text.GetValue(open);
-                        closer.Stop();
-                        open.Close();
-                        return;
-                    }
+                    answered.Add(dialog);
+                    answer(dialog);
                 }
             };
-            closer.Start();
+            timer.Start();
             action();
-            closer.Dispose();
-            return message;
+            timer.Dispose();
         }
     }
 }
