@@ -31,8 +31,8 @@ namespace WindowsFormsApplication1.Tests
         static void ReadAndWait(Form1 form)
         {
             form.ClickOn("readDataToolStripMenuItem");
-            Assert.True(form.Flag("DoNotUpdate"));
-            Assert.True(FormAccess.Until(() => !form.Flag("DoNotUpdate")));
+            Assert.True(form.Get<bool>("DoNotUpdate"));
+            Assert.True(FormAccess.Until(() => !form.Get<bool>("DoNotUpdate")));
         }
 
         [Fact]

@@ -18,15 +18,10 @@ namespace WindowsFormsApplication1.Tests
             return (T)typeof(Form1).GetField(name, Private).GetValue(form);
         }
 
-        public static bool Flag(this Form1 form, string name)
-        {
-            return form.Get<bool>(name);
-        }
-
         /// <summary>Clicks a menu item, button or label through its Click event.</summary>
         public static void ClickOn(this Form1 form, string name)
         {
-            object item = typeof(Form1).GetField(name, Private).GetValue(form);
+            object item = form.Get<object>(name);
             item.GetType().GetMethod("OnClick", Private, null, new[] { typeof(EventArgs) }, null).Invoke(item, new object[] { EventArgs.Empty });
         }
 
