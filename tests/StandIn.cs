@@ -49,6 +49,7 @@ namespace WindowsFormsApplication1.Tests
         {
             controller.Kill();
             cable.Kill();
+            File.Delete(Port);
         }
     }
 
