@@ -864,9 +864,7 @@ namespace WindowsFormsApplication1
                      // This step always sends 0000 and is the last one before the run stops at
                      // 100.
                      serialPort1.Write(">****0!990000");
-                     // Unlike every other entry, this log line has no line break, so the next
-                     // run's first entry continues on the same line.
-                     textBox1.AppendText("99 0000");
+                     textBox1.AppendText("99 0000\r\n");
                 }
             }
             

@@ -134,11 +134,13 @@ namespace WindowsFormsApplication1.Tests
                 string[] log = form.Get<TextBox>("textBox1").Lines;
                 Assert.Equal("01 0024", log[0]);
                 Assert.Contains("52 0077", log);
-                Assert.Equal("99 0000", log.Last());
+                Assert.Contains("99 0000", log);
 
                 form.Get<NumericUpDown>("SpeedIn2").Value = 50;
                 form.Get<NumericUpDown>("ButtonOut2_").Value = 0;
+                form.Get<CheckBox>("checkBox1").Checked = true;
                 ReadAndWait(form);
+                Assert.Contains(form.Get<TextBox>("textBox1").Lines, line => line.StartsWith(">S.6720."));
                 Assert.Equal(77, form.Get<NumericUpDown>("SpeedIn2").Value);
                 Assert.Equal(7, form.Get<NumericUpDown>("ButtonOut2_").Value);
                 Assert.Equal(0, form.Get<NumericUpDown>("ButtonOut1_").Value);
