@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.IO.Ports;
 using System.Linq;
@@ -207,13 +209,30 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void OpenBootloaderClosesThePortAndSaysWhenTheLoaderIsMissing()
+        public void OpenBootloaderClosesThePortAndStartsTheLoaderOrSaysItIsMissing()
         {
+            const string loader = "/Program Files (x86)/C4 Configurator/Firmwareloader.exe";
             using (var form = Connected())
             {
                 Assert.Equal(new[] { "Bootloader not found" }, FormAccess.MessagesFrom(() => form.ClickOn("OpenBootloaderToolStripMenuItem")));
                 Assert.False(form.Get<SerialPort>("serialPort1").IsOpen);
                 Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+            }
+            try
+            {
+                Process.Start("install", "-D -m 755 \"" + StandIn.Root + "/stubs/firmwareloader.sh\" \"" + loader + "\"").WaitForExit();
+                using (var form = Connected())
+                {
+                    Assert.Empty(FormAccess.MessagesFrom(() => form.ClickOn("OpenBootloaderToolStripMenuItem")));
+                    Assert.False(form.Get<SerialPort>("serialPort1").IsOpen);
+                    Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+                }
+            }
+            finally
+            {
+                File.Delete(loader);
+                Directory.Delete(Path.GetDirectoryName(loader));
+                Directory.Delete("/Program Files (x86)");
             }
         }
 

@@ -13,20 +13,20 @@ namespace WindowsFormsApplication1.Tests
     public sealed class StandIn : IDisposable
     {
         public const string Port = "/dev/ttyUSB41";
+        public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "../../../.."));
         readonly Process cable;
         readonly Process controller;
 
         public StandIn()
         {
-            string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "../../../.."));
-            string end = Path.Combine(root, "stubs/bin/test-controller-end");
+            string end = Path.Combine(Root, "stubs/bin/test-controller-end");
             File.Delete(Port);
             File.Delete(end);
             cable = Process.Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + end);
             FormAccess.Until(() => File.Exists(Port) && File.Exists(end));
             var ready = new ManualResetEvent(false);
             controller = new Process();
-            controller.StartInfo = new ProcessStartInfo("mono", root + "/stubs/Controller/bin/Debug/net48/Controller.exe " + end)
+            controller.StartInfo = new ProcessStartInfo("mono", Root + "/stubs/Controller/bin/Debug/net48/Controller.exe " + end)
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
