@@ -334,8 +334,8 @@ namespace WindowsFormsApplication1
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             //port_select
-            serialPort1.Close();
-            serialPort1.PortName = connectToolStripMenuItem.Text;
+            if (serialPort1.IsOpen) connectToolStripMenuItem_Click(sender, e);
+            if (toolStripComboBox1.SelectedItem != null) serialPort1.PortName = toolStripComboBox1.Text;
             connectToolStripMenuItem.Enabled = true;
         }
 
@@ -363,8 +363,9 @@ namespace WindowsFormsApplication1
 
         private void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The port name is only stored here. If the port is open, the name change is left to
-            // Connect and Disconnect.
+            // An open port cannot take another name, so a pick while connected disconnects first;
+            // Connect then opens the port picked here.
+            if (serialPort1.IsOpen) connectToolStripMenuItem_Click(sender, e);
             serialPort1.PortName = toolStripComboBox1.Text;
         }
 

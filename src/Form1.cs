@@ -567,7 +567,8 @@ namespace WindowsFormsApplication1
                         this.ButtonIn1.Value = value;
                     }
                     // Ramp code 0 to 3 maps to None, Short, Medium and Long. Any other value, or a
-                    // non-numeric field, leaves the ramp text as it was. Field 4 is not read.
+                    // non-numeric field, leaves the ramp text as it was. Field 3 is the
+                    // deceleration ramp and field 4 the acceleration ramp.
                     if (int.TryParse(parts[3], out value) && (value == 0))
                     {
                         this.RampDec1.Text = "None";
@@ -584,19 +585,19 @@ namespace WindowsFormsApplication1
                     {
                         this.RampDec1.Text = "Long";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 0))
+                    if (int.TryParse(parts[4], out value) && (value == 0))
                     {
                         this.RampAcc1.Text = "None";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 1))
+                    if (int.TryParse(parts[4], out value) && (value == 1))
                     {
                         this.RampAcc1.Text = "Short";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 2))
+                    if (int.TryParse(parts[4], out value) && (value == 2))
                     {
                         this.RampAcc1.Text = "Medium";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 3))
+                    if (int.TryParse(parts[4], out value) && (value == 3))
                     {
                         this.RampAcc1.Text = "Long";
                     }
@@ -720,19 +721,19 @@ namespace WindowsFormsApplication1
                     {
                         this.RampDec2.Text = "Long";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 0))
+                    if (int.TryParse(parts[4], out value) && (value == 0))
                     {
                         this.RampAcc2.Text = "None";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 1))
+                    if (int.TryParse(parts[4], out value) && (value == 1))
                     {
                         this.RampAcc2.Text = "Short";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 2))
+                    if (int.TryParse(parts[4], out value) && (value == 2))
                     {
                         this.RampAcc2.Text = "Medium";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 3))
+                    if (int.TryParse(parts[4], out value) && (value == 3))
                     {
                         this.RampAcc2.Text = "Long";
                     }
@@ -849,19 +850,19 @@ namespace WindowsFormsApplication1
                     {
                         this.RampDec3.Text = "Long";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 0))
+                    if (int.TryParse(parts[4], out value) && (value == 0))
                     {
                         this.RampAcc3.Text = "None";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 1))
+                    if (int.TryParse(parts[4], out value) && (value == 1))
                     {
                         this.RampAcc3.Text = "Short";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 2))
+                    if (int.TryParse(parts[4], out value) && (value == 2))
                     {
                         this.RampAcc3.Text = "Medium";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 3))
+                    if (int.TryParse(parts[4], out value) && (value == 3))
                     {
                         this.RampAcc3.Text = "Long";
                     }
@@ -978,19 +979,19 @@ namespace WindowsFormsApplication1
                     {
                         this.RampDec4.Text = "Long";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 0))
+                    if (int.TryParse(parts[4], out value) && (value == 0))
                     {
                         this.RampAcc4.Text = "None";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 1))
+                    if (int.TryParse(parts[4], out value) && (value == 1))
                     {
                         this.RampAcc4.Text = "Short";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 2))
+                    if (int.TryParse(parts[4], out value) && (value == 2))
                     {
                         this.RampAcc4.Text = "Medium";
                     }
-                    if (int.TryParse(parts[3], out value) && (value == 3))
+                    if (int.TryParse(parts[4], out value) && (value == 3))
                     {
                         this.RampAcc4.Text = "Long";
                     }

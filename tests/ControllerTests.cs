@@ -58,6 +58,21 @@ namespace WindowsFormsApplication1.Tests
                 Assert.False(port.IsOpen);
                 Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
                 Assert.All(commands, item => Assert.False(form.Get<ToolStripMenuItem>(item).Enabled));
+
+                // Opening the port list, or picking another port, while connected disconnects
+                // and keeps the port that is picked.
+                form.ClickOn("connectToolStripMenuItem");
+                form.ClickOn("toolStripComboBox1");
+                Assert.False(port.IsOpen);
+                Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+                Assert.Equal(StandIn.Port, port.PortName);
+                form.ClickOn("connectToolStripMenuItem");
+                Assert.True(port.IsOpen);
+                ports.Items.Add("/dev/ttyUSB49");
+                ports.SelectedItem = "/dev/ttyUSB49";
+                Assert.False(port.IsOpen);
+                Assert.Equal("Connect", form.Get<ToolStripMenuItem>("connectToolStripMenuItem").Text);
+                Assert.Equal("/dev/ttyUSB49", port.PortName);
             }
         }
 
@@ -129,6 +144,8 @@ namespace WindowsFormsApplication1.Tests
             {
                 form.Get<NumericUpDown>("SpeedIn2").Value = 77;
                 form.Get<NumericUpDown>("ButtonOut2_").Value = 7;
+                form.Get<ComboBox>("RampAcc2").Text = "Long";
+                form.Get<ComboBox>("RampDec2").Text = "None";
                 form.ClickOn("programToolStripMenuItem");
                 var timer = form.Get<Timer>("timer1");
                 Assert.True(FormAccess.Until(() => !timer.Enabled, 20000));
@@ -140,12 +157,16 @@ namespace WindowsFormsApplication1.Tests
 
                 form.Get<NumericUpDown>("SpeedIn2").Value = 50;
                 form.Get<NumericUpDown>("ButtonOut2_").Value = 0;
+                form.Get<ComboBox>("RampAcc2").Text = "Short";
+                form.Get<ComboBox>("RampDec2").Text = "Short";
                 form.Get<CheckBox>("checkBox1").Checked = true;
                 ReadAndWait(form);
                 Assert.Contains(form.Get<TextBox>("textBox1").Lines, line => line.StartsWith(">S.6720."));
                 Assert.Equal(77, form.Get<NumericUpDown>("SpeedIn2").Value);
                 Assert.Equal(7, form.Get<NumericUpDown>("ButtonOut2_").Value);
                 Assert.Equal(0, form.Get<NumericUpDown>("ButtonOut1_").Value);
+                Assert.Equal("Long", form.Get<ComboBox>("RampAcc2").Text);
+                Assert.Equal("None", form.Get<ComboBox>("RampDec2").Text);
             }
         }
 

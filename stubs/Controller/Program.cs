@@ -140,7 +140,7 @@ namespace ControllerStandIn
             {
                 string tag = ">M0" + n;
                 Send(tag + "S.0.0.0." + position[n] + ".0." + movements[n]);
-                Send(tag + "A." + s[3 * n - 2] + "." + s[3 * n - 1] + "." + s[60 + n] + ".0." + s[30 + n] + "." + s[34 + n]);
+                Send(tag + "A." + s[3 * n - 2] + "." + s[3 * n - 1] + "." + s[64 + n] + "." + s[60 + n] + "." + s[30 + n] + "." + s[34 + n]);
                 Send(tag + "B." + s[39 + n] + "." + s[43 + n] + "." + s[50 + n] + "." + s[54 + n] + "." + Flag(s[79 + n]) + "." +
                      s[23 + n] + "." + s[11 + n] + "." + s[72 + n]);
                 Send(tag + "C." + s[14 + 2 * n] + "." + s[15 + 2 * n]);
