@@ -45,7 +45,7 @@ namespace WindowsFormsApplication1
                 // Each line is split on single spaces, so the first token must be the key (such as
                 // "<01") and the second its value. Lines with unknown keys are only echoed to the
                 // log and otherwise ignored.
-                foreach (String line in System.IO.File.ReadAllLines(file_name))
+                foreach (String line in System.IO.File.ReadAllLines(file_name)) try
                 {
                     string[] values = line.Split(' ');
                     // This is the token count of the current line, not a running line count. For
@@ -55,7 +55,8 @@ namespace WindowsFormsApplication1
 
                     // Numeric keys go through int.Parse or long.Parse, so a missing or non-numeric
                     // value throws. NumericUpDown.Value also throws if the number falls outside
-                    // the control's Minimum to Maximum range.
+                    // the control's Minimum to Maximum range. Such a line is shown and skipped,
+                    // and the lines after it are still loaded.
                     if (values[0] == "<01") ButtonOut1.Value = int.Parse(values[1]);
                     if (values[0] == "<02") ButtonIn1.Value = int.Parse(values[1]);
                     if (values[0] == "<04") ButtonOut2.Value = int.Parse(values[1]);
@@ -323,6 +324,10 @@ namespace WindowsFormsApplication1
                     }
 
                 } //end of foreach
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show("Invalid line in config file: " + line);
+                }
             } //end of OpenFileDialog
         } //end of "openToolStripMenuItem_Click"
 

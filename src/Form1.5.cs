@@ -297,15 +297,17 @@ namespace WindowsFormsApplication1
                     // this combination.
                     if ((SyncGroup1.Value != 0) && (SyncGroup2.Value != 0) && (SyncGroup3.Value != 0))
                     {
-                        // All three groups must be equal before the ramps are compared. Any
-                        // difference among them skips the ramp test.
-                        if ((SyncGroup1.Value == SyncGroup2.Value) && (SyncGroup1.Value == SyncGroup3.Value) && (SyncGroup2.Value == SyncGroup3.Value))
+                        // At least two of the three must share a group before the ramps are
+                        // compared.
+                        if ((SyncGroup1.Value == SyncGroup2.Value) || (SyncGroup1.Value == SyncGroup3.Value) || (SyncGroup2.Value == SyncGroup3.Value))
                         {
-                            // One differing acceleration or deceleration among the three is enough
-                            // to warn. The deceleration is checked even when only an acceleration
+                            // Two actuators of one group with a differing acceleration or
+                            // deceleration are enough to warn; actuators in different groups may
+                            // differ. The deceleration is checked even when only an acceleration
                             // box changed.
-                            if ((RampAcc1.Text != RampAcc2.Text) || (RampAcc1.Text != RampAcc3.Text) || (RampAcc2.Text != RampAcc3.Text) ||
-                                (RampDec1.Text != RampDec2.Text) || (RampDec1.Text != RampDec3.Text) || (RampDec2.Text != RampDec3.Text))
+                            if (((SyncGroup1.Value == SyncGroup2.Value) && ((RampAcc1.Text != RampAcc2.Text) || (RampDec1.Text != RampDec2.Text))) ||
+                                ((SyncGroup1.Value == SyncGroup3.Value) && ((RampAcc1.Text != RampAcc3.Text) || (RampDec1.Text != RampDec3.Text))) ||
+                                ((SyncGroup2.Value == SyncGroup3.Value) && ((RampAcc2.Text != RampAcc3.Text) || (RampDec2.Text != RampDec3.Text))))
                             {
                                 MessageBox.Show("Ramping must be equal in the same sync group 1 - 2 - 3", "Ramp Setting", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -319,8 +321,9 @@ namespace WindowsFormsApplication1
                     {
                         if ((SyncGroup1.Value == SyncGroup2.Value) || (SyncGroup1.Value == SyncGroup4.Value) || (SyncGroup2.Value == SyncGroup4.Value))
                         {
-                            if ((RampAcc1.Text != RampAcc2.Text) || (RampAcc1.Text != RampAcc4.Text) || (RampAcc2.Text != RampAcc4.Text) ||
-                                (RampDec1.Text != RampDec2.Text) || (RampDec1.Text != RampDec4.Text) || (RampDec2.Text != RampDec4.Text))
+                            if (((SyncGroup1.Value == SyncGroup2.Value) && ((RampAcc1.Text != RampAcc2.Text) || (RampDec1.Text != RampDec2.Text))) ||
+                                ((SyncGroup1.Value == SyncGroup4.Value) && ((RampAcc1.Text != RampAcc4.Text) || (RampDec1.Text != RampDec4.Text))) ||
+                                ((SyncGroup2.Value == SyncGroup4.Value) && ((RampAcc2.Text != RampAcc4.Text) || (RampDec2.Text != RampDec4.Text))))
                             {
                                 MessageBox.Show("Ramping must be equal in the same sync group 1 - 2 - 4", "Ramp Setting", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -334,8 +337,9 @@ namespace WindowsFormsApplication1
                     {
                         if ((SyncGroup1.Value == SyncGroup3.Value) || (SyncGroup1.Value == SyncGroup4.Value) || (SyncGroup3.Value == SyncGroup4.Value))
                         {
-                            if ((RampAcc1.Text != RampAcc3.Text) || (RampAcc1.Text != RampAcc4.Text) || (RampAcc3.Text != RampAcc4.Text) ||
-                                (RampDec1.Text != RampDec3.Text) || (RampDec1.Text != RampDec4.Text) || (RampDec3.Text != RampDec4.Text))
+                            if (((SyncGroup1.Value == SyncGroup3.Value) && ((RampAcc1.Text != RampAcc3.Text) || (RampDec1.Text != RampDec3.Text))) ||
+                                ((SyncGroup1.Value == SyncGroup4.Value) && ((RampAcc1.Text != RampAcc4.Text) || (RampDec1.Text != RampDec4.Text))) ||
+                                ((SyncGroup3.Value == SyncGroup4.Value) && ((RampAcc3.Text != RampAcc4.Text) || (RampDec3.Text != RampDec4.Text))))
                             {
                                 MessageBox.Show("Ramping must be equal in the same sync group 1 - 3 - 4", "Ramp Setting", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -349,8 +353,9 @@ namespace WindowsFormsApplication1
                     {
                         if ((SyncGroup2.Value == SyncGroup3.Value) || (SyncGroup2.Value == SyncGroup4.Value) || (SyncGroup3.Value == SyncGroup4.Value))
                         {
-                            if ((RampAcc2.Text != RampAcc3.Text) || (RampAcc2.Text != RampAcc4.Text) || (RampAcc3.Text != RampAcc4.Text) ||
-                                (RampDec2.Text != RampDec3.Text) || (RampDec2.Text != RampDec4.Text) || (RampDec3.Text != RampDec4.Text))
+                            if (((SyncGroup2.Value == SyncGroup3.Value) && ((RampAcc2.Text != RampAcc3.Text) || (RampDec2.Text != RampDec3.Text))) ||
+                                ((SyncGroup2.Value == SyncGroup4.Value) && ((RampAcc2.Text != RampAcc4.Text) || (RampDec2.Text != RampDec4.Text))) ||
+                                ((SyncGroup3.Value == SyncGroup4.Value) && ((RampAcc3.Text != RampAcc4.Text) || (RampDec3.Text != RampDec4.Text))))
                             {
                                 MessageBox.Show("Ramping must be equal in the same sync group 2 - 3 - 4", "Ramp Setting", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
@@ -366,12 +371,14 @@ namespace WindowsFormsApplication1
                         if ((SyncGroup1.Value == SyncGroup2.Value) || (SyncGroup1.Value == SyncGroup3.Value) || (SyncGroup1.Value == SyncGroup4.Value) ||
                             (SyncGroup2.Value == SyncGroup3.Value) || (SyncGroup2.Value == SyncGroup4.Value) || (SyncGroup3.Value == SyncGroup4.Value))
                         {
-                            // With all four enabled, every acceleration and every deceleration
-                            // must match across the four actuators for the warning to stay silent.
-                            if ((RampAcc1.Text != RampAcc2.Text) || (RampAcc1.Text != RampAcc3.Text) || (RampAcc1.Text != RampAcc4.Text) ||
-                                (RampAcc2.Text != RampAcc3.Text) || (RampAcc2.Text != RampAcc4.Text) || (RampAcc3.Text != RampAcc4.Text) ||
-                                (RampDec1.Text != RampDec2.Text) || (RampDec1.Text != RampDec3.Text) || (RampDec1.Text != RampDec4.Text) ||
-                                (RampDec2.Text != RampDec3.Text) || (RampDec2.Text != RampDec4.Text) || (RampDec3.Text != RampDec4.Text))
+                            // With all four enabled, every pair that shares a group must have the
+                            // same acceleration and deceleration for the warning to stay silent.
+                            if (((SyncGroup1.Value == SyncGroup2.Value) && ((RampAcc1.Text != RampAcc2.Text) || (RampDec1.Text != RampDec2.Text))) ||
+                                ((SyncGroup1.Value == SyncGroup3.Value) && ((RampAcc1.Text != RampAcc3.Text) || (RampDec1.Text != RampDec3.Text))) ||
+                                ((SyncGroup1.Value == SyncGroup4.Value) && ((RampAcc1.Text != RampAcc4.Text) || (RampDec1.Text != RampDec4.Text))) ||
+                                ((SyncGroup2.Value == SyncGroup3.Value) && ((RampAcc2.Text != RampAcc3.Text) || (RampDec2.Text != RampDec3.Text))) ||
+                                ((SyncGroup2.Value == SyncGroup4.Value) && ((RampAcc2.Text != RampAcc4.Text) || (RampDec2.Text != RampDec4.Text))) ||
+                                ((SyncGroup3.Value == SyncGroup4.Value) && ((RampAcc3.Text != RampAcc4.Text) || (RampDec3.Text != RampDec4.Text))))
                             {
                                 MessageBox.Show("Ramping must be equal in the same sync group 1 - 2 - 3 - 4", "Ramp Setting", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }

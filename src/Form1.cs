@@ -124,6 +124,7 @@ namespace WindowsFormsApplication1
                         this.a_m3_hall_missing.Enabled = true;
                         this.a_m4_current_limit.Enabled = true;
                         this.a_m4_hall_missing.Enabled = true;
+                        this.clearAlarmsToolStripMenuItem.Enabled = true;
                     }
                     // Boot count is shown as received text and is never parsed.
                     this.bootcnt.Text = "Boot CNT    : " + parts[2];
