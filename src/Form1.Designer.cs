@@ -381,7 +381,7 @@ namespace WindowsFormsApplication1 {
             // 
             this.defaultSettingsToolStripMenuItem.Name = "defaultSettingsToolStripMenuItem";
             resources.ApplyResources(this.defaultSettingsToolStripMenuItem, "defaultSettingsToolStripMenuItem");
-            this.defaultSettingsToolStripMenuItem.Click += new System.EventHandler(this.defaultSettingsToolStripMenuItem_Click_1);
+            this.defaultSettingsToolStripMenuItem.Click += new System.EventHandler(this.defaultSettingsToolStripMenuItem_Click);
             // 
             // communicationToolStripMenuItem
             // 
@@ -550,7 +550,7 @@ namespace WindowsFormsApplication1 {
             this.copy1_2.Name = "copy1_2";
             this.toolTip1.SetToolTip(this.copy1_2, resources.GetString("copy1_2.ToolTip"));
             this.copy1_2.UseVisualStyleBackColor = true;
-            this.copy1_2.Click += new System.EventHandler(this.button1_Click_2);
+            this.copy1_2.Click += new System.EventHandler(this.copy1_2_Click);
             // 
             // a_m1_hall_missing
             // 
@@ -859,7 +859,7 @@ namespace WindowsFormsApplication1 {
             0,
             0,
             0});
-            this.MaxCurrentOut1.ValueChanged += new System.EventHandler(this.MaxCurrenrOut1_ValueChanged);
+            this.MaxCurrentOut1.ValueChanged += new System.EventHandler(this.MaxCurrentOut1_ValueChanged);
             // 
             // MaxCurrentIn1
             // 
@@ -2547,7 +2547,7 @@ namespace WindowsFormsApplication1 {
             this.toolStripComboBox1.Name = "toolStripComboBox1";
             resources.ApplyResources(this.toolStripComboBox1, "toolStripComboBox1");
             this.toolStripComboBox1.SelectedIndexChanged += new System.EventHandler(this.toolStripComboBox1_SelectedIndexChanged);
-            this.toolStripComboBox1.Click += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.toolStripComboBox1.Click += new System.EventHandler(this.toolStripComboBox1_Click);
             // 
             // toolStripSeparator1
             // 

@@ -336,7 +336,7 @@ namespace WindowsFormsApplication1
             System.Windows.Forms.MessageBox.Show("Brivelio C4");
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void toolStripComboBox1_Click(object sender, EventArgs e)
         {
             //port_select
             if (serialPort1.IsOpen) connectToolStripMenuItem_Click(sender, e);
@@ -352,7 +352,7 @@ namespace WindowsFormsApplication1
             if (MaxCurrentIn1.Value <= MaxCurrentOut1.Value) Current1Bar.Maximum = (int)MaxCurrentOut1.Value;
         }
 
-        private void MaxCurrenrOut1_ValueChanged(object sender, EventArgs e)
+        private void MaxCurrentOut1_ValueChanged(object sender, EventArgs e)
         {
             // This mirrors MaxCurrentIn1_ValueChanged, so changing either limit keeps Current1Bar
             // scaled to the higher one.
@@ -489,7 +489,7 @@ namespace WindowsFormsApplication1
             else System.Windows.Forms.MessageBox.Show("Please open port");
         }
 
-        private void defaultSettingsToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void defaultSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //load default settings
             maxTotalCurrent.Value = 8;

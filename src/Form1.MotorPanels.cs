@@ -154,7 +154,7 @@ namespace WindowsFormsApplication1
         /// 2's controls and resets its current-limit alarm. Values assigned to disabled controls
         /// are still stored.
         /// </summary>
-        private void button1_Click_2(object sender, EventArgs e)
+        private void copy1_2_Click(object sender, EventArgs e)
         {
             ButtonOut2.Value = ButtonOut1.Value;
             ButtonIn2.Value = ButtonIn1.Value;

@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
             // raise the port list's Click, so there opening the list stands for it.
             if (Type.GetType("Mono.Runtime") != null)
             {
-                this.toolStripComboBox1.DropDown += new EventHandler(this.comboBox1_SelectedIndexChanged);
+                this.toolStripComboBox1.DropDown += new EventHandler(this.toolStripComboBox1_Click);
                 Timer readTimer = new Timer(this.components);
                 readTimer.Interval = 20;
                 readTimer.Tick += new EventHandler((sender, e) => this.serialPort1_DataReceived(sender, null));
