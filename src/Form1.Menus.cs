@@ -27,7 +27,7 @@ namespace WindowsFormsApplication1
 
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int lineCount = 0;
+            int tokenCount = 0;
             int temp;
             //Open Config File from PC
 
@@ -48,10 +48,9 @@ namespace WindowsFormsApplication1
                 foreach (String line in System.IO.File.ReadAllLines(file_name)) try
                 {
                     string[] values = line.Split(' ');
-                    // This is the token count of the current line, not a running line count. For
-                    // example, "<01 24" gives 2, which is echoed after the line in textBox1.
-                    lineCount = values.Length;
-                    textBox1.AppendText(line + " "+lineCount.ToString()+"\r\n");
+                    // "<01 24" gives 2, which is echoed after the line in textBox1.
+                    tokenCount = values.Length;
+                    textBox1.AppendText(line + " "+tokenCount.ToString()+"\r\n");
 
                     // Numeric keys go through int.Parse or long.Parse, so a missing or non-numeric
                     // value throws. NumericUpDown.Value also throws if the number falls outside

@@ -541,28 +541,28 @@ namespace WindowsFormsApplication1
                     // The level is scaled by 2.98 and truncated toward zero by the int cast, not
                     // rounded. For example, 10 becomes 29.8, which is cast to 29 and sent as
                     // "0029".
-                    int b = (int)((float)batLevelPowerDown.Value * 2.98f);
+                    int level = (int)((float)batLevelPowerDown.Value * 2.98f);
 
-                    serialPort1.Write(">****0!70" + b.ToString("0000"));
-                    textBox1.AppendText("70 " + b.ToString("0000") + "\r\n");
+                    serialPort1.Write(">****0!70" + level.ToString("0000"));
+                    textBox1.AppendText("70 " + level.ToString("0000") + "\r\n");
                 }
 
                 if(toolStripProgressBar1.Value == 71)
                 {
                     // Uses the same 2.98 scaling and truncation as step 70.
-                    int c = (int)((float)batLevelWarn.Value * 2.98f);
+                    int level = (int)((float)batLevelWarn.Value * 2.98f);
 
-                    serialPort1.Write(">****0!71" + c.ToString("0000"));
-                    textBox1.AppendText("71 " + c.ToString("0000") + "\r\n");
+                    serialPort1.Write(">****0!71" + level.ToString("0000"));
+                    textBox1.AppendText("71 " + level.ToString("0000") + "\r\n");
                 }
 
                 if(toolStripProgressBar1.Value == 72)
                 {
                     // Uses the same 2.98 scaling and truncation as step 70.
-                    int d = (int)((float)batLevelBoot.Value * 2.98f);
+                    int level = (int)((float)batLevelBoot.Value * 2.98f);
 
-                    serialPort1.Write(">****0!72" + d.ToString("0000"));
-                    textBox1.AppendText("72 " + d.ToString("0000") + "\r\n");
+                    serialPort1.Write(">****0!72" + level.ToString("0000"));
+                    textBox1.AppendText("72 " + level.ToString("0000") + "\r\n");
                 }
 
                 if(toolStripProgressBar1.Value == 73)

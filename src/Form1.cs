@@ -223,12 +223,12 @@ namespace WindowsFormsApplication1
                         this.errorCommon.ForeColor = Color.Red;
                         this.errorCommon.Text = "Error : Calibration Failed";
                     }
-                    if (int.TryParse(parts[1], out code) && (code == 0x10))
+                    if (int.TryParse(parts[1], out code) && (code == 16))
                     {
                         this.errorCommon.ForeColor = Color.Red;
                         this.errorCommon.Text = "Error : Calibration Requred";
                     }
-                    if (int.TryParse(parts[1], out code) && (code == 0x11))
+                    if (int.TryParse(parts[1], out code) && (code == 17))
                     {
                         this.errorCommon.ForeColor = Color.Red;
                         this.errorCommon.Text = "Error : Total Current Limit";
